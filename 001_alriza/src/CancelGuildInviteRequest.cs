@@ -1,0 +1,20 @@
+using System;
+using ProtoBuf;
+
+namespace alriza {
+  [global::System.Serializable, ProtoContract(Name=@"CancelGuildInviteRequest")]
+  public class CancelGuildInviteRequest : IExtensible {
+    private ulong _invitee_account_id;
+    /// <summary>
+    /// A plain varint. Ids at or above 2^63 still encode, but they take ten bytes.
+    /// </summary>
+    [ProtoMember(1, IsRequired = true, Name=@"invitee_account_id", DataFormat = DataFormat.TwosComplement)]
+    public ulong invitee_account_id {
+      get { return _invitee_account_id; }
+      set { _invitee_account_id = value; }
+    }
+    private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
