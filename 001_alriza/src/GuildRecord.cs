@@ -47,7 +47,11 @@ namespace alriza
         [global::ProtoBuf.ProtoEnum(Name=@"INVITE_ONLY", Value=2)]
         INVITE_ONLY = 2,
         [global::ProtoBuf.ProtoEnum(Name=@"CLOSED", Value=3)]
-        CLOSED = 3
+        CLOSED = 3,
+        [global::ProtoBuf.ProtoEnum(Name=@"RECRUITING_NORMAL", Value=4)]
+        RECRUITING_NORMAL = 4,
+        [global::ProtoBuf.ProtoEnum(Name=@"GUILD_RECRUITING_NOT_AVAILABLE", Value=5)]
+        GUILD_RECRUITING_NOT_AVAILABLE = 5
       }
       
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

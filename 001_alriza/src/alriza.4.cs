@@ -505,7 +505,13 @@ namespace alriza {
     TOURNAMENT_CLOSED = 4,
     
     [global::ProtoBuf.ProtoEnum(Name=@"TOURNAMENT_NONE", Value=5)]
-    TOURNAMENT_NONE = 5
+    TOURNAMENT_NONE = 5,
+    
+    [global::ProtoBuf.ProtoEnum(Name=@"NO_TOURNAMENT_ASSIGNED", Value=6)]
+    NO_TOURNAMENT_ASSIGNED = 6,
+    
+    [global::ProtoBuf.ProtoEnum(Name=@"TOURNAMENT_SEASON_INACTIVE", Value=7)]
+    TOURNAMENT_SEASON_INACTIVE = 7
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"TutorialRaidType")]

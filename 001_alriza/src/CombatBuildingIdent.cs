@@ -1,0 +1,17 @@
+using System;
+using ProtoBuf;
+
+namespace alriza
+{
+  /// <summary>
+  /// Carried as a field type by other messages; its own fields are not read by this code, so they
+  /// pass through as extension data.
+  /// </summary>
+  [global::System.Serializable, ProtoContract(Name = @"CombatBuildingIdent")]
+  public class CombatBuildingIdent : IExtensible
+  {
+    private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
