@@ -205,7 +205,7 @@ public class GuildWindowTroopDonateView : GuildWindowTroopView
 				SetCooldown((long)msg.remaining_cooldown_ms);
 			}
 		}
-		else if (msg.status == GuildArmyTransactionResponse.ResponseStatus.IN_COOLDOWN)
+		else if (msg.status == GuildArmyTransactionResponse.ResponseStatus.COOLDOWN_IN_EFFECT)
 		{
 			if (msg.remaining_cooldown_msSpecified)
 			{

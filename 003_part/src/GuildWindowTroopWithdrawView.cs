@@ -233,7 +233,7 @@ public class GuildWindowTroopWithdrawView : GuildWindowTroopView
 				SetCooldown((long)msg.remaining_cooldown_ms);
 			}
 		}
-		else if (msg.status == GuildArmyTransactionResponse.ResponseStatus.IN_COOLDOWN)
+		else if (msg.status == GuildArmyTransactionResponse.ResponseStatus.COOLDOWN_IN_EFFECT)
 		{
 			if (msg.remaining_cooldown_msSpecified)
 			{
@@ -298,13 +298,18 @@ public class GuildWindowTroopWithdrawView : GuildWindowTroopView
 
 	public void GuildController_OnResetArmyWithdrawalCooldownResponse(ResetArmyWithdrawalCooldownResponse msg)
 	{   
-		// NOT_IN_COOLDOWN is handled like success, since either way the cooldown is over.
-		if (msg.status == ResetArmyWithdrawalCooldownResponse.ResponseStatus.SUCCESS || msg.status == ResetArmyWithdrawalCooldownResponse.ResponseStatus.NOT_IN_COOLDOWN)
+		// NO_COOLDOWN_IN_EFFECT is handled like success, since either way the cooldown is over.
+		if (msg.status == ResetArmyWithdrawalCooldownResponse.ResponseStatus.SUCCESS || msg.status == ResetArmyWithdrawalCooldownResponse.ResponseStatus.NO_COOLDOWN_IN_EFFECT)
 		{
 			SetCooldown(0);
 
 			HideCoolDownOverlay();
 		}
+	}
+
+	protected override void OnGuildArmyReceived()
+	{
+		SetCooldownTimeStamp();
 	}
 
 	void SetCooldown(long ms)

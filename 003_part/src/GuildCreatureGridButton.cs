@@ -1,0 +1,6 @@
+/// <summary>
+/// A creature's button in the guild window's troop tabs.
+/// </summary>
+public class GuildCreatureGridButton : CreatureGridButton
+{
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// The player's guild.
+/// </summary>
+public class GuildData
+{
+	public uint GuildLevel;
+}

@@ -1,0 +1,4 @@
+public enum MinionType
+{
+	MT_MINION,
+}

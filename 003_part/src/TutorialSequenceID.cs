@@ -1,0 +1,4 @@
+public enum TutorialSequenceID
+{
+	TUTORIAL_WELCOME,
+}
