@@ -39,7 +39,8 @@ public static class Scene
 
 	public static void RunFrames(float seconds)
 	{
-		for (float t = 0; t < seconds; t += FrameSeconds)
+		int frames = (int)Math.Round(seconds / FrameSeconds);
+		for (int i = 0; i < frames; i++)
 			EngineLoop.RunFrame(FrameSeconds);
 	}
 

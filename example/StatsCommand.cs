@@ -55,7 +55,7 @@ public static class StatsCommand
 	/// <summary>
 	/// The meter with its icon and label, set up as the scene sets it before it wakes.
 	/// </summary>
-	static StatsMeter Build()
+	internal static StatsMeter Build()
 	{
 		GameObject go = new GameObject("StatsMeter");
 		go.SetActive(false);

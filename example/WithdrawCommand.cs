@@ -44,7 +44,7 @@ public static class WithdrawCommand
 		return 0;
 	}
 
-	static GuildWindowTroopWithdrawView Build()
+	public static GuildWindowTroopWithdrawView Build()
 	{
 		GuildWindowTroopWithdrawView view = TroopTab.Build<GuildWindowTroopWithdrawView>("WithdrawTab", "TROOP_WITHDRAW_BUTTON");
 		view.CoolDownParent = new GameObject("Rush");

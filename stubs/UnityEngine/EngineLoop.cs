@@ -30,6 +30,18 @@ namespace UnityEngine
 				b.RunInvokes();
 		}
 
+		/// <summary>
+		/// Destroys every object of the scene, as loading another scene does.
+		/// </summary>
+		public static void UnloadScene()
+		{
+			foreach (GameObject go in new List<GameObject>(GameObject.Live))
+			{
+				if (go.transform.parent == null && GameObject.Live.Contains(go))
+					Object.Destroy(go);
+			}
+		}
+
 		static List<MonoBehaviour> ActiveBehaviours()
 		{
 			List<MonoBehaviour> result = new List<MonoBehaviour>();
