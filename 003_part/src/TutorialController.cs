@@ -15,7 +15,6 @@ public class TutorialController : MonoBehaviour
 	public static TutorialController Instance;
 
 	public TutorialSequenceID? CurrentSequence;
-	public GuildWindowHintType? CurrentHint;
 
 	private readonly List<GuildWindowHintType> m_shownHints = new List<GuildWindowHintType>();
 
@@ -31,7 +30,6 @@ public class TutorialController : MonoBehaviour
 			return;
 		}
 		m_shownHints.Add(hint);
-		CurrentHint = hint;
 		Debug.Log("[tutorial] hint " + hint);
 	}
 

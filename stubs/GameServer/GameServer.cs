@@ -118,9 +118,13 @@ public static class GameServer
 		}
 		ulong length = (deposit ? s_core.guild_variables.deposit_cooldown_time_secs : s_core.guild_variables.withdrawl_cooldown_time_secs) * 1000UL;
 		if (deposit)
+		{
 			s_donateCooldownEnd = now + (long)length;
+		}
 		else
+		{
 			s_withdrawalCooldownEnd = now + (long)length;
+		}
 		response.status = GuildArmyTransactionResponse.ResponseStatus.SUCCESS;
 		response.remaining_cooldown_ms = length;
 		return response;
