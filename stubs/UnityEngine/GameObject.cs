@@ -118,11 +118,6 @@ namespace UnityEngine
 			m_components.Add(c);
 		}
 
-		internal void Detach(Component c)
-		{
-			m_components.Remove(c);
-		}
-
 		internal void Remove()
 		{
 			for (int i = m_transform.childCount - 1; i >= 0; i--)
@@ -130,7 +125,7 @@ namespace UnityEngine
 			bool active = activeInHierarchy;
 			foreach (Component c in new List<Component>(m_components))
 			{
-				if (active)
+				if (active && c.Awoken)
 					Call(c, "OnDisable");
 				if (c.Awoken)
 					Call(c, "OnDestroy");
@@ -147,9 +142,9 @@ namespace UnityEngine
 		{
 			foreach (Component c in new List<Component>(m_components))
 			{
-				if (!enable)
+				if (!enable && c.Awoken)
 					Call(c, "OnDisable");
-				else if (activeInHierarchy)
+				else if (enable && activeInHierarchy)
 					Enable(c);
 			}
 			for (int i = 0; i < m_transform.childCount; i++)

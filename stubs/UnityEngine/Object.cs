@@ -9,9 +9,9 @@ namespace UnityEngine
 		public virtual string name { get; set; }
 
 		/// <summary>
-		/// Copies the original's whole object, at the top of the scene, with its components and children; references that the
-		/// copied components hold to objects inside the copy point at the copies. Each new component
-		/// then gets Awake, and OnEnable where it is active.
+		/// Copies the original's whole object, with its components and children, at the top of the
+		/// scene; references that the copied components hold to objects inside the copy point at the
+		/// copies. Each new component that is active then gets Awake and OnEnable.
 		/// </summary>
 		public static T Instantiate<T>(T original) where T : Object
 		{
@@ -31,23 +31,12 @@ namespace UnityEngine
 		}
 
 		/// <summary>
-		/// Removes the object (a game object with its children, or one component): an active one gets
-		/// OnDisable, then each component that has woken gets OnDestroy.
+		/// Removes a game object with its children (the scripts destroy nothing else): an active one
+		/// gets OnDisable, then each component that has woken gets OnDestroy.
 		/// </summary>
 		public static void Destroy(Object o)
 		{
-			GameObject go = o as GameObject;
-			if (go != null)
-			{
-				go.Remove();
-				return;
-			}
-			Component c = (Component)o;
-			if (c.gameObject.activeInHierarchy)
-				GameObject.Call(c, "OnDisable");
-			if (c.Awoken)
-				GameObject.Call(c, "OnDestroy");
-			c.gameObject.Detach(c);
+			((GameObject)o).Remove();
 		}
 
 		static GameObject Copy(GameObject source, Transform parent, Dictionary<Object, Object> copies)
