@@ -118,4 +118,19 @@ public class DonateTests : GuildTabTest
 		Assert.InRange(int.Parse(view.CooldownTimerLabel.text.TrimEnd('s')), 50, 59);
 		Assert.Empty(CenterScreenMessage.Queued);
 	}
+
+	[Fact]
+	public void ShowingTheTabAgainShowsTheArmyThatCameWhileItWasHidden()
+	{
+		GuildWindowTroopDonateView view = Open("imp", 2);
+		view.Hide();
+		// Another device donates, and the army total comes while the tab is hidden.
+		Transaction(GuildArmyTransactionRequest.GuildArmyTransactionType.DEPOSIT, "goblin:1");
+		Barrier();
+
+		view.Show();
+
+		Assert.Equal("Donate Troops (1/15)", view.WindowTitle.text);
+		Assert.True(view.CooldownOverlay.activeSelf);
+	}
 }

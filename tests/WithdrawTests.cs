@@ -161,4 +161,19 @@ public class WithdrawTests : GuildTabTest
 		Assert.Null(m_resetReply);
 		Assert.Empty(CenterScreenMessage.Queued);
 	}
+
+	[Fact]
+	public void ShowingTheTabAgainShowsTheArmyThatCameWhileItWasHidden()
+	{
+		GuildWindowTroopWithdrawView view = Open(0);
+		view.Hide();
+		// Another device deposits, and the army total comes while the tab is hidden.
+		Transaction(Deposit, "imp:2");
+		Barrier();
+
+		view.Show();
+
+		Assert.Equal("2", view.CreatureGrid.Buttons.Find(b => b.Creature == "imp").CountLabel.text);
+		Assert.False(IsGrey(view, "imp"));
+	}
 }

@@ -28,6 +28,7 @@ public class GuildWindowTroopDonateView : GuildWindowTroopView
 
 	protected override void OnEnable()
 	{
+		base.OnEnable();
 		if (TutorialController.Instance != null)
 		{
 			TutorialController.Instance.StartGuildWindowHintSequence(TutorialController.GuildWindowHintType.TROOP_DONATION);

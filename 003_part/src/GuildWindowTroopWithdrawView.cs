@@ -18,6 +18,7 @@ public class GuildWindowTroopWithdrawView : GuildWindowTroopView
 
 	protected override void OnEnable()
 	{
+		base.OnEnable();
 		if (TutorialController.Instance != null)
 		{
 			TutorialController.Instance.StartGuildWindowHintSequence(TutorialController.GuildWindowHintType.TROOP_WITHDRAWAL);

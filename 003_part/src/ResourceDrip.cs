@@ -51,7 +51,7 @@ public class ResourceDrip : BehaviorBase
     {
         uint amount = CalcAmount(owner, SyncClock.Current);
         // Zero is never pushed. Once the amount sits at the cap it stops changing, so the full
-        // notification fires only once.
+        // notification fires only once until the next harvest.
         if (amount > 0 && amount != m_lastAmount)
         {
             m_lastAmount = amount;
@@ -153,6 +153,7 @@ public class ResourceDrip : BehaviorBase
                 }
 
                 owner.Harvest(updatedTime, actualAmount);
+                m_lastAmount = 0;
                 switch (resource)
                 {
                     case DungeonCubeResourceType.DCRT_GOLD:
