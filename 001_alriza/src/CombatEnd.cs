@@ -60,7 +60,7 @@ public class CombatEnd : global::ProtoBuf.IExtensible
     public byte[] replay
     {
         // Unlike the number fields, an absent replay reads back as null, not an empty array.
-        get { return _replay?? (byte[])null; }
+        get { return _replay; }
         set { _replay = value; }
     }
 	[global::System.ComponentModel.Browsable(false)]

@@ -225,7 +225,7 @@ namespace alriza
     /// <summary>
     /// A null default, so protobuf-net skips writing the field when it is unset.
     /// </summary>
-    [global::System.ComponentModel.DefaultValue(default(TournamentPayout))]
+    [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"lucky_break_payout", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public TournamentPayout lucky_break_payout
     {

@@ -112,8 +112,7 @@ namespace alriza
         public string sell_id
         {
             // This returns "" when unset, so an empty sell_id and an absent one look alike. Only
-            // sell_idSpecified tells them apart. The same holds for language_code, country_code
-            // and explanation.
+            // sell_idSpecified tells them apart. The same holds for language_code and country_code.
             get { return _sell_id ?? ""; }
             set { _sell_id = value; }
         }

@@ -265,8 +265,8 @@ namespace alriza
 			[global::ProtoBuf.ProtoEnum(Name=@"FAILED_REQUEST_ALREADY_PROCESSED", Value=5)]
 			FAILED_REQUEST_ALREADY_PROCESSED = 5,
 			/// <summary>
-			/// The ProtoEnum name is the name used in the contract, so renaming this member alone
-			/// does not change the wire, but changing the Name string would.
+			/// The misspelling is the contract's own name for this status. Only the value goes on
+			/// the wire.
 			/// </summary>
 			[global::ProtoBuf.ProtoEnum(Name=@"FAILED_DB_UPDTE_ERROR", Value=6)]
 			FAILED_DB_UPDTE_ERROR = 6,
