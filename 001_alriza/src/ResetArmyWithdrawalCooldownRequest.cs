@@ -1,0 +1,23 @@
+namespace alriza {
+  /// <summary>
+  /// Same shape as the donation reset request; only the message type tells the two resets apart.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResetArmyWithdrawalCooldownRequest")]
+  public class ResetArmyWithdrawalCooldownRequest : global::ProtoBuf.IExtensible {
+    private bool? _dummy;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"dummy", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public bool dummy {
+      get { return _dummy ?? default(bool); }
+      set { _dummy = value; }
+    }
+    [global::System.ComponentModel.Browsable(false)]
+    public bool dummySpecified {
+      get { return _dummy != null; }
+      set { if (value == (_dummy == null)) _dummy = value ? this.dummy : (bool?)null; }
+    }
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
