@@ -43,7 +43,7 @@ public class GuildWindowFriendsTitleItem : MonoBehaviour
                 Icon.spriteName = string.Empty;
                 // For Line the sprite name is cleared and the icon object deactivated, so the
                 // entry shows no icon.
-                Icon.gameObject.SetActive(false);;
+                Icon.gameObject.SetActive(false);
                 break;
             case GuildInviteRequest.ThirdParty.ThirdParty_Google_Plus:
                 Icon.spriteName = "icon_google_play";

@@ -66,7 +66,7 @@ public class GuildWindowTroopDonateView : GuildWindowTroopView
 						{
 							// Grays the creature once the whole owned count is queued, e.g. 3
 							// owned and 3 queued.
-							if (((int)count) - ((int)m_creatureQueue[x].creature_count) == 0)
+							if (count - m_creatureQueue[x].creature_count == 0)
 							{
 								gray = true;
 							}
@@ -125,7 +125,7 @@ public class GuildWindowTroopDonateView : GuildWindowTroopView
 
 	protected override float GetCoolDownMax()
 	{
-		return (float)GameManager.CoreData.guild_variables.deposit_cooldown_time_secs;
+		return GameManager.CoreData.guild_variables.deposit_cooldown_time_secs;
 	}
 
 	protected override void DeQueue(string creature)

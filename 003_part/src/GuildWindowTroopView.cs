@@ -79,7 +79,7 @@ public class GuildWindowTroopView : MonoBehaviour, IGuildWindowView
 		{
 			// The slider runs from 1 down to 0 over the two-second countdown. For example, 1.5 s
 			// left gives 0.75.
-			ActionCountDownSlider.sliderValue = m_countdown / 2;
+			ActionCountDownSlider.sliderValue = m_countdown / ActionCountdownSeconds;
 			m_countdown -= Time.deltaTime;
             if (m_countdown <= 0)
             {

@@ -118,7 +118,7 @@ public class GuildWindowTroopWithdrawView : GuildWindowTroopView
 					{
 						if (m_creatureQueue[x].creature_type == creature.Creature)
 						{
-							if (((int)count) - ((int)m_creatureQueue[x].creature_count) == 0)
+							if (count - m_creatureQueue[x].creature_count == 0)
 							{
 								max = true;
 							}
@@ -173,7 +173,7 @@ public class GuildWindowTroopWithdrawView : GuildWindowTroopView
 
 	protected override float GetCoolDownMax()
 	{
-		return (float)GameManager.CoreData.guild_variables.withdrawl_cooldown_time_secs;
+		return GameManager.CoreData.guild_variables.withdrawl_cooldown_time_secs;
 	}
 
 	protected override void DeQueue(string creature)

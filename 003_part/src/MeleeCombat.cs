@@ -86,7 +86,7 @@ public class MeleeCombat : AttackBehavior
         m_cooldown = Math.Max(m_cooldown - GetModifiedTurnDeltaMS(owner, turnDeltaMS), 0);
         // With a windup, the creature must have stood still for at least windup ms before it may
         // strike.
-        bool stationaryForWindup = base.windup == 0 || !(owner.StationaryTimer < base.windup);
+        bool stationaryForWindup = windup == 0 || !(owner.StationaryTimer < windup);
 	    if (stationaryForWindup &&
             m_cooldown == 0 && 
             owner.GlobalCooldown == 0 && 

@@ -15,7 +15,7 @@ public class ProjectileSpawnController : MonoBehaviour
 		Vector3 position = new Vector3(projectile.Position.x / 100f, yOffset, projectile.Position.z / 100f);
 		GameObject gameObject = UnityEngine.Object.Instantiate(projectilePrefab, position, Quaternion.identity) as GameObject;
 		gameObject.name = projectilePrefab.name;
-		gameObject.transform.parent = base.transform;
+		gameObject.transform.parent = transform;
 		ProjectileController projectileController = gameObject.GetComponent<ProjectileController>();
 		// A controller already on the prefab is kept; otherwise beams get BeamController.
 		if (projectileController == null)
